@@ -24,12 +24,12 @@ public class A0029_Note : MonoBehaviour
 		if (A0029_Settings.appType == A0029_AppsType.LiteVersion)
 		{
 			if (inventionid <= 7)
-				StartCoroutine(UnlockNote (inventionid, 1f));
+				StartCoroutine(UnlockNote (inventionid, seconds));
 		}
 		else
 		{		
 			if (inventionid <= 25)
-				StartCoroutine(UnlockNote (inventionid, 1f));
+				StartCoroutine(UnlockNote (inventionid, seconds));
 		}
 	}
 	
